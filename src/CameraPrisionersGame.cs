@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class CameraPrisionersGame : MonoBehaviour
 {
+	public GameObject player;
+
 	public virtual void Start()
 	{
 	}

@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class Colidi : MonoBehaviour
 {
+	public int direcao;
+
+	private Quaternion _initialRotation;
+
 	public Colidi()
 	{
 		direcao = 1;
