@@ -41,7 +41,7 @@ public partial class Colidi : MonoBehaviour
 		((Component)this).transform.rotation = _initialRotation;
 	}
 
-	public virtual void OnTriggerEnter2D(object Collider2D)
+	public virtual void OnTriggerEnter2D(Collider2D other)
 	{
 		direcao *= -1;
 		((Component)this).transform.rotation = new Quaternion(((Component)this).transform.rotation.x * -1, ((Component)this).transform.rotation.y, ((Component)this).transform.rotation.z, ((Component)this).transform.rotation.w);

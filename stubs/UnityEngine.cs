@@ -41,6 +41,10 @@ namespace UnityEngine
 	{
 	}
 
+	public class Collider2D : Component
+	{
+	}
+
 	public class GameObject
 	{
 		public Transform transform = new Transform();

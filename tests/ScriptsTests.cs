@@ -36,6 +36,7 @@ public class ScriptsTests
 		Colidi colidi = new GameObject().AddComponent<Colidi>();
 		colidi.transform.rotation = new Quaternion(0.5f, 0, 0, 1);
 		colidi.Start();
+		Assert.Equal(typeof(Collider2D), typeof(Colidi).GetMethod("OnTriggerEnter2D").GetParameters()[0].ParameterType);
 		colidi.OnTriggerEnter2D(null);
 		Assert.Equal(-1, colidi.direcao);
 		Assert.Equal(new Quaternion(-0.5f, 0, 0, 1), colidi.transform.rotation);
