@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which is not rebuilt here: only the members that the scripts and the example use.
+// Stand-in for the Unity engine, which is not available here: only the members that the scripts and the example use.
 namespace UnityEngine
 {
 	public struct Vector3
